@@ -19,7 +19,6 @@ namespace Microsoft.Practices.Composite.Modularity
     /// <summary>
     /// Names a module class.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class)]
     public class ModuleAttribute : Attribute
     {
         private string _moduleName;
